@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.ComponentModel;
 using DevExpress.XtraReports.UI;
-using DevExpress.Utils;
 using System.Drawing.Printing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Shape;

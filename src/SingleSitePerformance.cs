@@ -164,7 +164,7 @@ namespace ReportGenerator
 				globalPerformance.Update(performanceReportSite.GlobalPerformanceQuery, bFirstSite,xrSiteName);
 				TargetPerformance targetPerformance = new TargetPerformance();
 				targetPerformance.Update(performanceReportSite.TargetPerformanceQuery, bFirstSite,xrSiteName);
-				if (performanceReportSite.TargetPerformanceQuery.TargetPerformanceDatas.Count != 0)
+				if (performanceReportSite.GlobalPerformanceQuery.GlobalPerformanceDatas.Count != 0)
 				{
 					xrSubreport1.ReportSource = globalPerformance;
 				}
@@ -177,7 +177,7 @@ namespace ReportGenerator
 					xrSubreport1.Location = new System.Drawing.Point(0, 0);
 				}
 
-				if (performanceReportSite.GlobalPerformanceQuery.GlobalPerformanceDatas.Count != 0)
+				if (performanceReportSite.TargetPerformanceQuery.TargetPerformanceDatas.Count != 0)
 				{
 					xrSubreport2.ReportSource = targetPerformance;
 				}

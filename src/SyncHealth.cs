@@ -348,6 +348,62 @@ namespace ReportGenerator
 
 
         /// <summary>
+        /// Hands the parsed sync report to the bands: the report itself, its specs and the
+        /// parameters, the summary tallies and the pie chart.
+        /// </summary>
+        public bool Update(SyncReport syncReport)
+        {
+            try
+            {
+                SyncReportCollection syncReports = new SyncReportCollection();
+                syncReports.Add(syncReport);
+                blockedFileSource.DataSource = syncReports;
+                specsSource.DataSource = syncReport.SyncReportSpecs;
+                // The abnormal-sync header handler reads the specs from this band's data source.
+                abnormalSyncsQuery.DataSource = syncReport.SyncReportSpecs;
+                parameterSource.DataSource = syncReport.AbnormalSyncParameters;
+                blockFileQuery.DataSource = syncReport.BlockedFileParameters;
+
+                bHasAbnormalSync = syncReport.HasAbnormalSync;
+                abnormalQuery.Visible = syncReport.HasAbnormalSync;
+                blockFileQuery.Visible = syncReport.BlockedFiles.Count > 0;
+                blockedFileQueryDetail.Visible = syncReport.BlockedFiles.Count > 0;
+                xrSyncDetailQueryName.Bookmark = xrSyncDetailQueryName.Text;
+
+                string completed = syncReport.StringTable[Properties.Resources.STRING_SYNC_STATUS_COMPLETED].ToString();
+                string queued = syncReport.StringTable[Properties.Resources.STRING_SYNC_STATUS_QUEUED].ToString();
+                string ongoing = syncReport.StringTable[Properties.Resources.STRING_SYNC_STATUS_ONGOING].ToString();
+                string aborted = syncReport.StringTable[Properties.Resources.STRING_SYNC_STATUS_ABORTED].ToString();
+                xrTotalSpecs.Text = "Specs: " + syncReport.SyncReportSpecs.Count;
+                xrTotalSyncs.Text = "Syncs: " + SyncReport.TotalSync;
+                xrSyncComplete.Text = completed + ": " + SyncReport.CompleteSync;
+                xrSyncQueued.Text = queued + ": " + SyncReport.QueuedSync;
+                xrSyncOngoing.Text = ongoing + ": " + SyncReport.OngoingSync;
+                xrSyncAborted.Text = aborted + ": " + SyncReport.AbortedSync;
+
+                DevExpress.XtraCharts.Series pie = xrSyncSummaryChart.Series[0];
+                pie.Points.Clear();
+                pie.Points.Add(new DevExpress.XtraCharts.SeriesPoint(completed, SyncReport.CompleteSync));
+                pie.Points.Add(new DevExpress.XtraCharts.SeriesPoint(queued, SyncReport.QueuedSync));
+                pie.Points.Add(new DevExpress.XtraCharts.SeriesPoint(ongoing, SyncReport.OngoingSync));
+                pie.Points.Add(new DevExpress.XtraCharts.SeriesPoint(aborted, SyncReport.AbortedSync));
+
+                xrAbnormalFromSite.Text = "From site";
+                xrAbnormalFromFile.Text = "From file";
+                xrAbnormalToSite.Text = "To site";
+                xrSpecFromSite.Text = "From site";
+                xrSpecFromFile.Text = "From file";
+                xrSpecToSite.Text = "To site";
+                return true;
+            }
+            catch (Exception e)
+            {
+                XmlUtil.WriteLog(e.Message, new System.Diagnostics.StackFrame(), e);
+                return false;
+            }
+        }
+
+        /// <summary>
         /// Clean up any resources being used.
         /// </summary>
         protected override void Dispose( bool disposing )

@@ -1,0 +1,364 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Drawing;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.UI;
+
+namespace ReportGenerator
+{
+    /// <summary>
+    /// Sub-report of one GlobalPerformanceQuery: its heading and parameters, then its
+    /// GlobalPerformanceDatas as a table.
+    /// </summary>
+    public class GlobalPerformance : QueryReport
+    {
+        private DetailReportBand dataDetail;
+        private GroupHeaderBand GroupHeader1;
+        private DetailBand Detail3;
+        private XRTable xrHeaderTable;
+        private XRTableRow xrHeaderRow;
+        private XRTable xrDataTable;
+        private XRTableRow xrDataRow;
+        private CustomizedFontTableCell xrHeader0;
+        private CustomizedFontTableCell xrHeader1;
+        private CustomizedFontTableCell xrHeader2;
+        private CustomizedFontTableCell xrHeader3;
+        private CustomizedFontTableCell xrHeader4;
+        private CustomizedFontTableCell xrHeader5;
+        private CustomizedFontTableCell xrHeader6;
+        private CustomizedFontTableCell xrHeader7;
+        private CustomizedFontTableCell xrHeader8;
+        private CustomizedTableCell xrData0;
+        private CustomizedTableCell xrData1;
+        private CustomizedTableCell xrData2;
+        private CustomizedTableCell xrData3;
+        private CustomizedTableCell xrData4;
+        private CustomizedTableCell xrData5;
+        private CustomizedTableCell xrData6;
+        private CustomizedTableCell xrData7;
+        private CustomizedTableCell xrData8;
+
+        public GlobalPerformance()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.dataDetail = new DetailReportBand();
+            this.GroupHeader1 = new GroupHeaderBand();
+            this.Detail3 = new DetailBand();
+            this.xrHeaderTable = new XRTable();
+            this.xrHeaderRow = new XRTableRow();
+            this.xrDataTable = new XRTable();
+            this.xrDataRow = new XRTableRow();
+            this.xrHeader0 = new CustomizedFontTableCell();
+            this.xrHeader1 = new CustomizedFontTableCell();
+            this.xrHeader2 = new CustomizedFontTableCell();
+            this.xrHeader3 = new CustomizedFontTableCell();
+            this.xrHeader4 = new CustomizedFontTableCell();
+            this.xrHeader5 = new CustomizedFontTableCell();
+            this.xrHeader6 = new CustomizedFontTableCell();
+            this.xrHeader7 = new CustomizedFontTableCell();
+            this.xrHeader8 = new CustomizedFontTableCell();
+            this.xrData0 = new CustomizedTableCell();
+            this.xrData1 = new CustomizedTableCell();
+            this.xrData2 = new CustomizedTableCell();
+            this.xrData3 = new CustomizedTableCell();
+            this.xrData4 = new CustomizedTableCell();
+            this.xrData5 = new CustomizedTableCell();
+            this.xrData6 = new CustomizedTableCell();
+            this.xrData7 = new CustomizedTableCell();
+            this.xrData8 = new CustomizedTableCell();
+            ((ISupportInitialize)(this.xrHeaderTable)).BeginInit();
+            ((ISupportInitialize)(this.xrDataTable)).BeginInit();
+            ((ISupportInitialize)(this)).BeginInit();
+            // 
+            // dataDetail
+            // 
+            this.dataDetail.Bands.AddRange(new Band[] {
+            this.Detail3,
+            this.GroupHeader1});
+            this.dataDetail.Level = 1;
+            this.dataDetail.Name = "dataDetail";
+            // 
+            // GroupHeader1
+            // 
+            this.GroupHeader1.Controls.AddRange(new XRControl[] {
+            this.xrHeaderTable});
+            this.GroupHeader1.Height = 27;
+            this.GroupHeader1.Name = "GroupHeader1";
+            this.GroupHeader1.RepeatEveryPage = true;
+            // 
+            // xrHeaderTable
+            // 
+            this.xrHeaderTable.BackColor = Color.RoyalBlue;
+            this.xrHeaderTable.Borders = BorderSide.All;
+            this.xrHeaderTable.ForeColor = Color.White;
+            this.xrHeaderTable.Location = new Point(8, 10);
+            this.xrHeaderTable.Name = "xrHeaderTable";
+            this.xrHeaderTable.Rows.AddRange(new XRTableRow[] {
+            this.xrHeaderRow});
+            this.xrHeaderTable.Size = new Size(642, 17);
+            // 
+            // xrHeaderRow
+            // 
+            this.xrHeaderRow.Cells.AddRange(new XRTableCell[] {
+            this.xrHeader0,
+            this.xrHeader1,
+            this.xrHeader2,
+            this.xrHeader3,
+            this.xrHeader4,
+            this.xrHeader5,
+            this.xrHeader6,
+            this.xrHeader7,
+            this.xrHeader8});
+            this.xrHeaderRow.Name = "xrHeaderRow";
+            this.xrHeaderRow.Size = new Size(642, 17);
+            // 
+            // xrHeader0
+            // 
+            this.xrHeader0.Font = new Font("Arial Unicode MS", 8.25F);
+            this.xrHeader0.Location = new Point(0, 0);
+            this.xrHeader0.Name = "xrHeader0";
+            this.xrHeader0.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrHeader0.Size = new Size(71, 17);
+            this.xrHeader0.Text = "Timestamp";
+            this.xrHeader0.TextAlignment = TextAlignment.MiddleCenter;
+            // 
+            // xrHeader1
+            // 
+            this.xrHeader1.Font = new Font("Arial Unicode MS", 8.25F);
+            this.xrHeader1.Location = new Point(71, 0);
+            this.xrHeader1.Name = "xrHeader1";
+            this.xrHeader1.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrHeader1.Size = new Size(71, 17);
+            this.xrHeader1.Text = "NumOpenFiles";
+            this.xrHeader1.TextAlignment = TextAlignment.MiddleCenter;
+            // 
+            // xrHeader2
+            // 
+            this.xrHeader2.Font = new Font("Arial Unicode MS", 8.25F);
+            this.xrHeader2.Location = new Point(142, 0);
+            this.xrHeader2.Name = "xrHeader2";
+            this.xrHeader2.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrHeader2.Size = new Size(71, 17);
+            this.xrHeader2.Text = "NumSpecifications";
+            this.xrHeader2.TextAlignment = TextAlignment.MiddleCenter;
+            // 
+            // xrHeader3
+            // 
+            this.xrHeader3.Font = new Font("Arial Unicode MS", 8.25F);
+            this.xrHeader3.Location = new Point(213, 0);
+            this.xrHeader3.Name = "xrHeader3";
+            this.xrHeader3.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrHeader3.Size = new Size(71, 17);
+            this.xrHeader3.Text = "WriteQueueCount";
+            this.xrHeader3.TextAlignment = TextAlignment.MiddleCenter;
+            // 
+            // xrHeader4
+            // 
+            this.xrHeader4.Font = new Font("Arial Unicode MS", 8.25F);
+            this.xrHeader4.Location = new Point(284, 0);
+            this.xrHeader4.Name = "xrHeader4";
+            this.xrHeader4.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrHeader4.Size = new Size(71, 17);
+            this.xrHeader4.Text = "NumLogWrites";
+            this.xrHeader4.TextAlignment = TextAlignment.MiddleCenter;
+            // 
+            // xrHeader5
+            // 
+            this.xrHeader5.Font = new Font("Arial Unicode MS", 8.25F);
+            this.xrHeader5.Location = new Point(355, 0);
+            this.xrHeader5.Name = "xrHeader5";
+            this.xrHeader5.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrHeader5.Size = new Size(71, 17);
+            this.xrHeader5.Text = "NumLogDataBytes";
+            this.xrHeader5.TextAlignment = TextAlignment.MiddleCenter;
+            // 
+            // xrHeader6
+            // 
+            this.xrHeader6.Font = new Font("Arial Unicode MS", 8.25F);
+            this.xrHeader6.Location = new Point(426, 0);
+            this.xrHeader6.Name = "xrHeader6";
+            this.xrHeader6.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrHeader6.Size = new Size(71, 17);
+            this.xrHeader6.Text = "OpSendToTarget";
+            this.xrHeader6.TextAlignment = TextAlignment.MiddleCenter;
+            // 
+            // xrHeader7
+            // 
+            this.xrHeader7.Font = new Font("Arial Unicode MS", 8.25F);
+            this.xrHeader7.Location = new Point(497, 0);
+            this.xrHeader7.Name = "xrHeader7";
+            this.xrHeader7.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrHeader7.Size = new Size(71, 17);
+            this.xrHeader7.Text = "ByteRate";
+            this.xrHeader7.TextAlignment = TextAlignment.MiddleCenter;
+            // 
+            // xrHeader8
+            // 
+            this.xrHeader8.Font = new Font("Arial Unicode MS", 8.25F);
+            this.xrHeader8.Location = new Point(568, 0);
+            this.xrHeader8.Name = "xrHeader8";
+            this.xrHeader8.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrHeader8.Size = new Size(74, 17);
+            this.xrHeader8.Text = "CompressionRate";
+            this.xrHeader8.TextAlignment = TextAlignment.MiddleCenter;
+            // 
+            // Detail3
+            // 
+            this.Detail3.Controls.AddRange(new XRControl[] {
+            this.xrDataTable});
+            this.Detail3.Height = 17;
+            this.Detail3.Name = "Detail3";
+            // 
+            // xrDataTable
+            // 
+            this.xrDataTable.Borders = BorderSide.Left | BorderSide.Right | BorderSide.Bottom;
+            this.xrDataTable.Location = new Point(8, 0);
+            this.xrDataTable.Name = "xrDataTable";
+            this.xrDataTable.Rows.AddRange(new XRTableRow[] {
+            this.xrDataRow});
+            this.xrDataTable.Size = new Size(642, 17);
+            // 
+            // xrDataRow
+            // 
+            this.xrDataRow.Cells.AddRange(new XRTableCell[] {
+            this.xrData0,
+            this.xrData1,
+            this.xrData2,
+            this.xrData3,
+            this.xrData4,
+            this.xrData5,
+            this.xrData6,
+            this.xrData7,
+            this.xrData8});
+            this.xrDataRow.Name = "xrDataRow";
+            this.xrDataRow.Size = new Size(642, 17);
+            // 
+            // xrData0
+            // 
+            this.xrData0.DataBindings.AddRange(new XRBinding[] {
+            new XRBinding("Text", null, "Timestamp")});
+            this.xrData0.Font = new Font("Arial Unicode MS", 8.25F);
+            this.xrData0.Location = new Point(0, 0);
+            this.xrData0.Name = "xrData0";
+            this.xrData0.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrData0.Size = new Size(71, 17);
+            this.xrData0.TextAlignment = TextAlignment.MiddleCenter;
+            // 
+            // xrData1
+            // 
+            this.xrData1.DataBindings.AddRange(new XRBinding[] {
+            new XRBinding("Text", null, "NumOpenFiles")});
+            this.xrData1.Font = new Font("Arial Unicode MS", 8.25F);
+            this.xrData1.Location = new Point(71, 0);
+            this.xrData1.Name = "xrData1";
+            this.xrData1.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrData1.Size = new Size(71, 17);
+            this.xrData1.TextAlignment = TextAlignment.MiddleCenter;
+            // 
+            // xrData2
+            // 
+            this.xrData2.DataBindings.AddRange(new XRBinding[] {
+            new XRBinding("Text", null, "NumSpecifications")});
+            this.xrData2.Font = new Font("Arial Unicode MS", 8.25F);
+            this.xrData2.Location = new Point(142, 0);
+            this.xrData2.Name = "xrData2";
+            this.xrData2.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrData2.Size = new Size(71, 17);
+            this.xrData2.TextAlignment = TextAlignment.MiddleCenter;
+            // 
+            // xrData3
+            // 
+            this.xrData3.DataBindings.AddRange(new XRBinding[] {
+            new XRBinding("Text", null, "WriteQueueCount")});
+            this.xrData3.Font = new Font("Arial Unicode MS", 8.25F);
+            this.xrData3.Location = new Point(213, 0);
+            this.xrData3.Name = "xrData3";
+            this.xrData3.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrData3.Size = new Size(71, 17);
+            this.xrData3.TextAlignment = TextAlignment.MiddleCenter;
+            // 
+            // xrData4
+            // 
+            this.xrData4.DataBindings.AddRange(new XRBinding[] {
+            new XRBinding("Text", null, "NumLogWrites")});
+            this.xrData4.Font = new Font("Arial Unicode MS", 8.25F);
+            this.xrData4.Location = new Point(284, 0);
+            this.xrData4.Name = "xrData4";
+            this.xrData4.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrData4.Size = new Size(71, 17);
+            this.xrData4.TextAlignment = TextAlignment.MiddleCenter;
+            // 
+            // xrData5
+            // 
+            this.xrData5.DataBindings.AddRange(new XRBinding[] {
+            new XRBinding("Text", null, "NumLogDataBytes")});
+            this.xrData5.Font = new Font("Arial Unicode MS", 8.25F);
+            this.xrData5.Location = new Point(355, 0);
+            this.xrData5.Name = "xrData5";
+            this.xrData5.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrData5.Size = new Size(71, 17);
+            this.xrData5.TextAlignment = TextAlignment.MiddleCenter;
+            // 
+            // xrData6
+            // 
+            this.xrData6.DataBindings.AddRange(new XRBinding[] {
+            new XRBinding("Text", null, "OpSendToTarget")});
+            this.xrData6.Font = new Font("Arial Unicode MS", 8.25F);
+            this.xrData6.Location = new Point(426, 0);
+            this.xrData6.Name = "xrData6";
+            this.xrData6.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrData6.Size = new Size(71, 17);
+            this.xrData6.TextAlignment = TextAlignment.MiddleCenter;
+            // 
+            // xrData7
+            // 
+            this.xrData7.DataBindings.AddRange(new XRBinding[] {
+            new XRBinding("Text", null, "ByteRate")});
+            this.xrData7.Font = new Font("Arial Unicode MS", 8.25F);
+            this.xrData7.Location = new Point(497, 0);
+            this.xrData7.Name = "xrData7";
+            this.xrData7.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrData7.Size = new Size(71, 17);
+            this.xrData7.TextAlignment = TextAlignment.MiddleCenter;
+            // 
+            // xrData8
+            // 
+            this.xrData8.DataBindings.AddRange(new XRBinding[] {
+            new XRBinding("Text", null, "CompressionRate")});
+            this.xrData8.Font = new Font("Arial Unicode MS", 8.25F);
+            this.xrData8.Location = new Point(568, 0);
+            this.xrData8.Name = "xrData8";
+            this.xrData8.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrData8.Size = new Size(74, 17);
+            this.xrData8.TextAlignment = TextAlignment.MiddleCenter;
+            // 
+            // GlobalPerformance
+            // 
+            this.Bands.AddRange(new Band[] {
+            this.dataDetail});
+            ((ISupportInitialize)(this.xrHeaderTable)).EndInit();
+            ((ISupportInitialize)(this.xrDataTable)).EndInit();
+            ((ISupportInitialize)(this)).EndInit();
+        }
+
+        public bool Update(GlobalPerformanceQuery query, bool firstSite, CustomizedLabel siteName)
+        {
+            try
+            {
+                UpdateQuery(query, siteName);
+                dataDetail.DataSource = query.GlobalPerformanceDatas;
+                return true;
+            }
+            catch (Exception e)
+            {
+                XmlUtil.WriteLog(e.Message, new StackFrame(), e);
+                return false;
+            }
+        }
+    }
+}
