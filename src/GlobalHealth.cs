@@ -11,15 +11,8 @@ namespace ReportGenerator
     /// Sub-report of one GlobalHealthQuery: its heading and parameters, then its GlobalHealthDatas
     /// as a table.
     /// </summary>
-    public class GlobalHealth : QueryReport
+    public class GlobalHealth : TableQueryReport
     {
-        private DetailReportBand dataDetail;
-        private GroupHeaderBand GroupHeader1;
-        private DetailBand Detail3;
-        private XRTable xrHeaderTable;
-        private XRTableRow xrHeaderRow;
-        private XRTable xrDataTable;
-        private XRTableRow xrDataRow;
         private CustomizedFontTableCell xrHeader0;
         private CustomizedFontTableCell xrHeader1;
         private CustomizedFontTableCell xrHeader2;
@@ -38,13 +31,6 @@ namespace ReportGenerator
 
         private void InitializeComponent()
         {
-            this.dataDetail = new DetailReportBand();
-            this.GroupHeader1 = new GroupHeaderBand();
-            this.Detail3 = new DetailBand();
-            this.xrHeaderTable = new XRTable();
-            this.xrHeaderRow = new XRTableRow();
-            this.xrDataTable = new XRTable();
-            this.xrDataRow = new XRTableRow();
             this.xrHeader0 = new CustomizedFontTableCell();
             this.xrHeader1 = new CustomizedFontTableCell();
             this.xrHeader2 = new CustomizedFontTableCell();
@@ -55,47 +41,7 @@ namespace ReportGenerator
             this.xrData2 = new CustomizedTableCell();
             this.xrData3 = new CustomizedTableCell();
             this.xrData4 = new CustomizedTableCell();
-            ((ISupportInitialize)(this.xrHeaderTable)).BeginInit();
-            ((ISupportInitialize)(this.xrDataTable)).BeginInit();
             ((ISupportInitialize)(this)).BeginInit();
-            // 
-            // dataDetail
-            // 
-            this.dataDetail.Bands.AddRange(new Band[] {
-            this.Detail3,
-            this.GroupHeader1});
-            this.dataDetail.Level = 1;
-            this.dataDetail.Name = "dataDetail";
-            // 
-            // GroupHeader1
-            // 
-            this.GroupHeader1.Controls.AddRange(new XRControl[] {
-            this.xrHeaderTable});
-            this.GroupHeader1.Height = 27;
-            this.GroupHeader1.Name = "GroupHeader1";
-            this.GroupHeader1.RepeatEveryPage = true;
-            // 
-            // xrHeaderTable
-            // 
-            this.xrHeaderTable.BackColor = Color.RoyalBlue;
-            this.xrHeaderTable.Borders = BorderSide.All;
-            this.xrHeaderTable.ForeColor = Color.White;
-            this.xrHeaderTable.Location = new Point(8, 10);
-            this.xrHeaderTable.Name = "xrHeaderTable";
-            this.xrHeaderTable.Rows.AddRange(new XRTableRow[] {
-            this.xrHeaderRow});
-            this.xrHeaderTable.Size = new Size(642, 17);
-            // 
-            // xrHeaderRow
-            // 
-            this.xrHeaderRow.Cells.AddRange(new XRTableCell[] {
-            this.xrHeader0,
-            this.xrHeader1,
-            this.xrHeader2,
-            this.xrHeader3,
-            this.xrHeader4});
-            this.xrHeaderRow.Name = "xrHeaderRow";
-            this.xrHeaderRow.Size = new Size(642, 17);
             // 
             // xrHeader0
             // 
@@ -146,33 +92,6 @@ namespace ReportGenerator
             this.xrHeader4.Size = new Size(130, 17);
             this.xrHeader4.Text = "GlobalLogCount";
             this.xrHeader4.TextAlignment = TextAlignment.MiddleCenter;
-            // 
-            // Detail3
-            // 
-            this.Detail3.Controls.AddRange(new XRControl[] {
-            this.xrDataTable});
-            this.Detail3.Height = 17;
-            this.Detail3.Name = "Detail3";
-            // 
-            // xrDataTable
-            // 
-            this.xrDataTable.Borders = BorderSide.Left | BorderSide.Right | BorderSide.Bottom;
-            this.xrDataTable.Location = new Point(8, 0);
-            this.xrDataTable.Name = "xrDataTable";
-            this.xrDataTable.Rows.AddRange(new XRTableRow[] {
-            this.xrDataRow});
-            this.xrDataTable.Size = new Size(642, 17);
-            // 
-            // xrDataRow
-            // 
-            this.xrDataRow.Cells.AddRange(new XRTableCell[] {
-            this.xrData0,
-            this.xrData1,
-            this.xrData2,
-            this.xrData3,
-            this.xrData4});
-            this.xrDataRow.Name = "xrDataRow";
-            this.xrDataRow.Size = new Size(642, 17);
             // 
             // xrData0
             // 
@@ -229,12 +148,23 @@ namespace ReportGenerator
             this.xrData4.Size = new Size(130, 17);
             this.xrData4.TextAlignment = TextAlignment.MiddleCenter;
             // 
-            // GlobalHealth
+            // HeaderRow
             // 
-            this.Bands.AddRange(new Band[] {
-            this.dataDetail});
-            ((ISupportInitialize)(this.xrHeaderTable)).EndInit();
-            ((ISupportInitialize)(this.xrDataTable)).EndInit();
+            this.HeaderRow.Cells.AddRange(new XRTableCell[] {
+            this.xrHeader0,
+            this.xrHeader1,
+            this.xrHeader2,
+            this.xrHeader3,
+            this.xrHeader4});
+            // 
+            // DataRow
+            // 
+            this.DataRow.Cells.AddRange(new XRTableCell[] {
+            this.xrData0,
+            this.xrData1,
+            this.xrData2,
+            this.xrData3,
+            this.xrData4});
             ((ISupportInitialize)(this)).EndInit();
         }
 
@@ -243,7 +173,7 @@ namespace ReportGenerator
             try
             {
                 UpdateQuery(query, siteName);
-                dataDetail.DataSource = query.GlobalHealthDatas;
+                DataDetail.DataSource = query.GlobalHealthDatas;
                 return true;
             }
             catch (Exception e)

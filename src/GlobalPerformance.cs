@@ -11,15 +11,8 @@ namespace ReportGenerator
     /// Sub-report of one GlobalPerformanceQuery: its heading and parameters, then its
     /// GlobalPerformanceDatas as a table.
     /// </summary>
-    public class GlobalPerformance : QueryReport
+    public class GlobalPerformance : TableQueryReport
     {
-        private DetailReportBand dataDetail;
-        private GroupHeaderBand GroupHeader1;
-        private DetailBand Detail3;
-        private XRTable xrHeaderTable;
-        private XRTableRow xrHeaderRow;
-        private XRTable xrDataTable;
-        private XRTableRow xrDataRow;
         private CustomizedFontTableCell xrHeader0;
         private CustomizedFontTableCell xrHeader1;
         private CustomizedFontTableCell xrHeader2;
@@ -46,13 +39,6 @@ namespace ReportGenerator
 
         private void InitializeComponent()
         {
-            this.dataDetail = new DetailReportBand();
-            this.GroupHeader1 = new GroupHeaderBand();
-            this.Detail3 = new DetailBand();
-            this.xrHeaderTable = new XRTable();
-            this.xrHeaderRow = new XRTableRow();
-            this.xrDataTable = new XRTable();
-            this.xrDataRow = new XRTableRow();
             this.xrHeader0 = new CustomizedFontTableCell();
             this.xrHeader1 = new CustomizedFontTableCell();
             this.xrHeader2 = new CustomizedFontTableCell();
@@ -71,51 +57,7 @@ namespace ReportGenerator
             this.xrData6 = new CustomizedTableCell();
             this.xrData7 = new CustomizedTableCell();
             this.xrData8 = new CustomizedTableCell();
-            ((ISupportInitialize)(this.xrHeaderTable)).BeginInit();
-            ((ISupportInitialize)(this.xrDataTable)).BeginInit();
             ((ISupportInitialize)(this)).BeginInit();
-            // 
-            // dataDetail
-            // 
-            this.dataDetail.Bands.AddRange(new Band[] {
-            this.Detail3,
-            this.GroupHeader1});
-            this.dataDetail.Level = 1;
-            this.dataDetail.Name = "dataDetail";
-            // 
-            // GroupHeader1
-            // 
-            this.GroupHeader1.Controls.AddRange(new XRControl[] {
-            this.xrHeaderTable});
-            this.GroupHeader1.Height = 27;
-            this.GroupHeader1.Name = "GroupHeader1";
-            this.GroupHeader1.RepeatEveryPage = true;
-            // 
-            // xrHeaderTable
-            // 
-            this.xrHeaderTable.BackColor = Color.RoyalBlue;
-            this.xrHeaderTable.Borders = BorderSide.All;
-            this.xrHeaderTable.ForeColor = Color.White;
-            this.xrHeaderTable.Location = new Point(8, 10);
-            this.xrHeaderTable.Name = "xrHeaderTable";
-            this.xrHeaderTable.Rows.AddRange(new XRTableRow[] {
-            this.xrHeaderRow});
-            this.xrHeaderTable.Size = new Size(642, 17);
-            // 
-            // xrHeaderRow
-            // 
-            this.xrHeaderRow.Cells.AddRange(new XRTableCell[] {
-            this.xrHeader0,
-            this.xrHeader1,
-            this.xrHeader2,
-            this.xrHeader3,
-            this.xrHeader4,
-            this.xrHeader5,
-            this.xrHeader6,
-            this.xrHeader7,
-            this.xrHeader8});
-            this.xrHeaderRow.Name = "xrHeaderRow";
-            this.xrHeaderRow.Size = new Size(642, 17);
             // 
             // xrHeader0
             // 
@@ -206,37 +148,6 @@ namespace ReportGenerator
             this.xrHeader8.Size = new Size(74, 17);
             this.xrHeader8.Text = "CompressionRate";
             this.xrHeader8.TextAlignment = TextAlignment.MiddleCenter;
-            // 
-            // Detail3
-            // 
-            this.Detail3.Controls.AddRange(new XRControl[] {
-            this.xrDataTable});
-            this.Detail3.Height = 17;
-            this.Detail3.Name = "Detail3";
-            // 
-            // xrDataTable
-            // 
-            this.xrDataTable.Borders = BorderSide.Left | BorderSide.Right | BorderSide.Bottom;
-            this.xrDataTable.Location = new Point(8, 0);
-            this.xrDataTable.Name = "xrDataTable";
-            this.xrDataTable.Rows.AddRange(new XRTableRow[] {
-            this.xrDataRow});
-            this.xrDataTable.Size = new Size(642, 17);
-            // 
-            // xrDataRow
-            // 
-            this.xrDataRow.Cells.AddRange(new XRTableCell[] {
-            this.xrData0,
-            this.xrData1,
-            this.xrData2,
-            this.xrData3,
-            this.xrData4,
-            this.xrData5,
-            this.xrData6,
-            this.xrData7,
-            this.xrData8});
-            this.xrDataRow.Name = "xrDataRow";
-            this.xrDataRow.Size = new Size(642, 17);
             // 
             // xrData0
             // 
@@ -337,12 +248,31 @@ namespace ReportGenerator
             this.xrData8.Size = new Size(74, 17);
             this.xrData8.TextAlignment = TextAlignment.MiddleCenter;
             // 
-            // GlobalPerformance
+            // HeaderRow
             // 
-            this.Bands.AddRange(new Band[] {
-            this.dataDetail});
-            ((ISupportInitialize)(this.xrHeaderTable)).EndInit();
-            ((ISupportInitialize)(this.xrDataTable)).EndInit();
+            this.HeaderRow.Cells.AddRange(new XRTableCell[] {
+            this.xrHeader0,
+            this.xrHeader1,
+            this.xrHeader2,
+            this.xrHeader3,
+            this.xrHeader4,
+            this.xrHeader5,
+            this.xrHeader6,
+            this.xrHeader7,
+            this.xrHeader8});
+            // 
+            // DataRow
+            // 
+            this.DataRow.Cells.AddRange(new XRTableCell[] {
+            this.xrData0,
+            this.xrData1,
+            this.xrData2,
+            this.xrData3,
+            this.xrData4,
+            this.xrData5,
+            this.xrData6,
+            this.xrData7,
+            this.xrData8});
             ((ISupportInitialize)(this)).EndInit();
         }
 
@@ -351,7 +281,7 @@ namespace ReportGenerator
             try
             {
                 UpdateQuery(query, siteName);
-                dataDetail.DataSource = query.GlobalPerformanceDatas;
+                DataDetail.DataSource = query.GlobalPerformanceDatas;
                 return true;
             }
             catch (Exception e)

@@ -11,15 +11,8 @@ namespace ReportGenerator
     /// Sub-report of one GlobalTuningQuery: its heading and parameters, then its GlobalTuningDatas
     /// as a table.
     /// </summary>
-    public class GlobalTuning : QueryReport
+    public class GlobalTuning : TableQueryReport
     {
-        private DetailReportBand dataDetail;
-        private GroupHeaderBand GroupHeader1;
-        private DetailBand Detail3;
-        private XRTable xrHeaderTable;
-        private XRTableRow xrHeaderRow;
-        private XRTable xrDataTable;
-        private XRTableRow xrDataRow;
         private CustomizedFontTableCell xrHeader0;
         private CustomizedFontTableCell xrHeader1;
         private CustomizedFontTableCell xrHeader2;
@@ -42,13 +35,6 @@ namespace ReportGenerator
 
         private void InitializeComponent()
         {
-            this.dataDetail = new DetailReportBand();
-            this.GroupHeader1 = new GroupHeaderBand();
-            this.Detail3 = new DetailBand();
-            this.xrHeaderTable = new XRTable();
-            this.xrHeaderRow = new XRTableRow();
-            this.xrDataTable = new XRTable();
-            this.xrDataRow = new XRTableRow();
             this.xrHeader0 = new CustomizedFontTableCell();
             this.xrHeader1 = new CustomizedFontTableCell();
             this.xrHeader2 = new CustomizedFontTableCell();
@@ -63,49 +49,7 @@ namespace ReportGenerator
             this.xrData4 = new CustomizedTableCell();
             this.xrData5 = new CustomizedTableCell();
             this.xrData6 = new CustomizedTableCell();
-            ((ISupportInitialize)(this.xrHeaderTable)).BeginInit();
-            ((ISupportInitialize)(this.xrDataTable)).BeginInit();
             ((ISupportInitialize)(this)).BeginInit();
-            // 
-            // dataDetail
-            // 
-            this.dataDetail.Bands.AddRange(new Band[] {
-            this.Detail3,
-            this.GroupHeader1});
-            this.dataDetail.Level = 1;
-            this.dataDetail.Name = "dataDetail";
-            // 
-            // GroupHeader1
-            // 
-            this.GroupHeader1.Controls.AddRange(new XRControl[] {
-            this.xrHeaderTable});
-            this.GroupHeader1.Height = 27;
-            this.GroupHeader1.Name = "GroupHeader1";
-            this.GroupHeader1.RepeatEveryPage = true;
-            // 
-            // xrHeaderTable
-            // 
-            this.xrHeaderTable.BackColor = Color.RoyalBlue;
-            this.xrHeaderTable.Borders = BorderSide.All;
-            this.xrHeaderTable.ForeColor = Color.White;
-            this.xrHeaderTable.Location = new Point(8, 10);
-            this.xrHeaderTable.Name = "xrHeaderTable";
-            this.xrHeaderTable.Rows.AddRange(new XRTableRow[] {
-            this.xrHeaderRow});
-            this.xrHeaderTable.Size = new Size(642, 17);
-            // 
-            // xrHeaderRow
-            // 
-            this.xrHeaderRow.Cells.AddRange(new XRTableCell[] {
-            this.xrHeader0,
-            this.xrHeader1,
-            this.xrHeader2,
-            this.xrHeader3,
-            this.xrHeader4,
-            this.xrHeader5,
-            this.xrHeader6});
-            this.xrHeaderRow.Name = "xrHeaderRow";
-            this.xrHeaderRow.Size = new Size(642, 17);
             // 
             // xrHeader0
             // 
@@ -176,35 +120,6 @@ namespace ReportGenerator
             this.xrHeader6.Size = new Size(96, 17);
             this.xrHeader6.Text = "OverFlows";
             this.xrHeader6.TextAlignment = TextAlignment.MiddleCenter;
-            // 
-            // Detail3
-            // 
-            this.Detail3.Controls.AddRange(new XRControl[] {
-            this.xrDataTable});
-            this.Detail3.Height = 17;
-            this.Detail3.Name = "Detail3";
-            // 
-            // xrDataTable
-            // 
-            this.xrDataTable.Borders = BorderSide.Left | BorderSide.Right | BorderSide.Bottom;
-            this.xrDataTable.Location = new Point(8, 0);
-            this.xrDataTable.Name = "xrDataTable";
-            this.xrDataTable.Rows.AddRange(new XRTableRow[] {
-            this.xrDataRow});
-            this.xrDataTable.Size = new Size(642, 17);
-            // 
-            // xrDataRow
-            // 
-            this.xrDataRow.Cells.AddRange(new XRTableCell[] {
-            this.xrData0,
-            this.xrData1,
-            this.xrData2,
-            this.xrData3,
-            this.xrData4,
-            this.xrData5,
-            this.xrData6});
-            this.xrDataRow.Name = "xrDataRow";
-            this.xrDataRow.Size = new Size(642, 17);
             // 
             // xrData0
             // 
@@ -283,12 +198,27 @@ namespace ReportGenerator
             this.xrData6.Size = new Size(96, 17);
             this.xrData6.TextAlignment = TextAlignment.MiddleCenter;
             // 
-            // GlobalTuning
+            // HeaderRow
             // 
-            this.Bands.AddRange(new Band[] {
-            this.dataDetail});
-            ((ISupportInitialize)(this.xrHeaderTable)).EndInit();
-            ((ISupportInitialize)(this.xrDataTable)).EndInit();
+            this.HeaderRow.Cells.AddRange(new XRTableCell[] {
+            this.xrHeader0,
+            this.xrHeader1,
+            this.xrHeader2,
+            this.xrHeader3,
+            this.xrHeader4,
+            this.xrHeader5,
+            this.xrHeader6});
+            // 
+            // DataRow
+            // 
+            this.DataRow.Cells.AddRange(new XRTableCell[] {
+            this.xrData0,
+            this.xrData1,
+            this.xrData2,
+            this.xrData3,
+            this.xrData4,
+            this.xrData5,
+            this.xrData6});
             ((ISupportInitialize)(this)).EndInit();
         }
 
@@ -297,7 +227,7 @@ namespace ReportGenerator
             try
             {
                 UpdateQuery(query, siteName);
-                dataDetail.DataSource = query.GlobalTuningDatas;
+                DataDetail.DataSource = query.GlobalTuningDatas;
                 return true;
             }
             catch (Exception e)

@@ -11,18 +11,11 @@ namespace ReportGenerator
     /// Sub-report of one SiteTuningQuery: its heading and parameters, then for each
     /// GlobalTuningDatas entry its SiteName, then its SiteTuningDatas as a table.
     /// </summary>
-    public class SiteTuning : QueryReport
+    public class SiteTuning : TableQueryReport
     {
         private DetailReportBand groupDetail;
         private DetailBand Detail2;
         private CustomizedLabel xrGroupName;
-        private DetailReportBand dataDetail;
-        private GroupHeaderBand GroupHeader1;
-        private DetailBand Detail3;
-        private XRTable xrHeaderTable;
-        private XRTableRow xrHeaderRow;
-        private XRTable xrDataTable;
-        private XRTableRow xrDataRow;
         private CustomizedFontTableCell xrHeader0;
         private CustomizedFontTableCell xrHeader1;
         private CustomizedFontTableCell xrHeader2;
@@ -42,13 +35,6 @@ namespace ReportGenerator
             this.groupDetail = new DetailReportBand();
             this.Detail2 = new DetailBand();
             this.xrGroupName = new CustomizedLabel();
-            this.dataDetail = new DetailReportBand();
-            this.GroupHeader1 = new GroupHeaderBand();
-            this.Detail3 = new DetailBand();
-            this.xrHeaderTable = new XRTable();
-            this.xrHeaderRow = new XRTableRow();
-            this.xrDataTable = new XRTable();
-            this.xrDataRow = new XRTableRow();
             this.xrHeader0 = new CustomizedFontTableCell();
             this.xrHeader1 = new CustomizedFontTableCell();
             this.xrHeader2 = new CustomizedFontTableCell();
@@ -57,15 +43,14 @@ namespace ReportGenerator
             this.xrData1 = new CustomizedTableCell();
             this.xrData2 = new CustomizedTableCell();
             this.xrData3 = new CustomizedTableCell();
-            ((ISupportInitialize)(this.xrHeaderTable)).BeginInit();
-            ((ISupportInitialize)(this.xrDataTable)).BeginInit();
             ((ISupportInitialize)(this)).BeginInit();
             // 
             // groupDetail
             // 
+            this.Bands.Remove(this.DataDetail);
             this.groupDetail.Bands.AddRange(new Band[] {
             this.Detail2,
-            this.dataDetail});
+            this.DataDetail});
             this.groupDetail.Level = 1;
             this.groupDetail.Name = "groupDetail";
             // 
@@ -86,43 +71,7 @@ namespace ReportGenerator
             this.xrGroupName.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
             this.xrGroupName.Size = new Size(625, 21);
             this.xrGroupName.TextAlignment = TextAlignment.TopLeft;
-            // 
-            // dataDetail
-            // 
-            this.dataDetail.Bands.AddRange(new Band[] {
-            this.Detail3,
-            this.GroupHeader1});
-            this.dataDetail.DataMember = "SiteTuningDatas";
-            this.dataDetail.Name = "dataDetail";
-            // 
-            // GroupHeader1
-            // 
-            this.GroupHeader1.Controls.AddRange(new XRControl[] {
-            this.xrHeaderTable});
-            this.GroupHeader1.Height = 27;
-            this.GroupHeader1.Name = "GroupHeader1";
-            this.GroupHeader1.RepeatEveryPage = true;
-            // 
-            // xrHeaderTable
-            // 
-            this.xrHeaderTable.BackColor = Color.RoyalBlue;
-            this.xrHeaderTable.Borders = BorderSide.All;
-            this.xrHeaderTable.ForeColor = Color.White;
-            this.xrHeaderTable.Location = new Point(8, 10);
-            this.xrHeaderTable.Name = "xrHeaderTable";
-            this.xrHeaderTable.Rows.AddRange(new XRTableRow[] {
-            this.xrHeaderRow});
-            this.xrHeaderTable.Size = new Size(642, 17);
-            // 
-            // xrHeaderRow
-            // 
-            this.xrHeaderRow.Cells.AddRange(new XRTableCell[] {
-            this.xrHeader0,
-            this.xrHeader1,
-            this.xrHeader2,
-            this.xrHeader3});
-            this.xrHeaderRow.Name = "xrHeaderRow";
-            this.xrHeaderRow.Size = new Size(642, 17);
+            this.DataDetail.DataMember = "SiteTuningDatas";
             // 
             // xrHeader0
             // 
@@ -163,32 +112,6 @@ namespace ReportGenerator
             this.xrHeader3.Size = new Size(162, 17);
             this.xrHeader3.Text = "NumOutStandingBatchHighWater";
             this.xrHeader3.TextAlignment = TextAlignment.MiddleCenter;
-            // 
-            // Detail3
-            // 
-            this.Detail3.Controls.AddRange(new XRControl[] {
-            this.xrDataTable});
-            this.Detail3.Height = 17;
-            this.Detail3.Name = "Detail3";
-            // 
-            // xrDataTable
-            // 
-            this.xrDataTable.Borders = BorderSide.Left | BorderSide.Right | BorderSide.Bottom;
-            this.xrDataTable.Location = new Point(8, 0);
-            this.xrDataTable.Name = "xrDataTable";
-            this.xrDataTable.Rows.AddRange(new XRTableRow[] {
-            this.xrDataRow});
-            this.xrDataTable.Size = new Size(642, 17);
-            // 
-            // xrDataRow
-            // 
-            this.xrDataRow.Cells.AddRange(new XRTableCell[] {
-            this.xrData0,
-            this.xrData1,
-            this.xrData2,
-            this.xrData3});
-            this.xrDataRow.Name = "xrDataRow";
-            this.xrDataRow.Size = new Size(642, 17);
             // 
             // xrData0
             // 
@@ -234,12 +157,26 @@ namespace ReportGenerator
             this.xrData3.Size = new Size(162, 17);
             this.xrData3.TextAlignment = TextAlignment.MiddleCenter;
             // 
+            // HeaderRow
+            // 
+            this.HeaderRow.Cells.AddRange(new XRTableCell[] {
+            this.xrHeader0,
+            this.xrHeader1,
+            this.xrHeader2,
+            this.xrHeader3});
+            // 
+            // DataRow
+            // 
+            this.DataRow.Cells.AddRange(new XRTableCell[] {
+            this.xrData0,
+            this.xrData1,
+            this.xrData2,
+            this.xrData3});
+            // 
             // SiteTuning
             // 
             this.Bands.AddRange(new Band[] {
             this.groupDetail});
-            ((ISupportInitialize)(this.xrHeaderTable)).EndInit();
-            ((ISupportInitialize)(this.xrDataTable)).EndInit();
             ((ISupportInitialize)(this)).EndInit();
         }
 
@@ -249,7 +186,7 @@ namespace ReportGenerator
             {
                 UpdateQuery(query, siteName);
                 groupDetail.DataSource = query.GlobalTuningDatas;
-                dataDetail.DataSource = query.GlobalTuningDatas;
+                DataDetail.DataSource = query.GlobalTuningDatas;
                 return true;
             }
             catch (Exception e)

@@ -253,46 +253,46 @@ namespace DevExpress.XtraPrinting
             {
                 w.WriteStartDocument();
                 w.WriteProcessingInstruction("mso-application", "progid=\"Excel.Sheet\"");
-                w.WriteStartElement("Workbook", ss);
+                w.WriteStartElement(string.Empty, "Workbook", ss);
                 w.WriteAttributeString("xmlns", "ss", null, ss);
                 foreach (PrintedItem item in document.Items)
                     foreach (PrintedCell cell in item.Cells)
                         if (!styles.Contains(StyleKey(cell))) styles.Add(StyleKey(cell));
-                w.WriteStartElement("Styles", ss);
+                w.WriteStartElement(string.Empty, "Styles", ss);
                 for (int i = 0; i < styles.Count; i++)
                 {
                     string[] parts = styles[i].Split('|');
-                    w.WriteStartElement("Style", ss);
-                    w.WriteAttributeString("ID", ss, "s" + i);
-                    w.WriteStartElement("Font", ss);
-                    w.WriteAttributeString("FontName", ss, parts[0]);
-                    w.WriteAttributeString("Size", ss, parts[1]);
-                    w.WriteAttributeString("Bold", ss, parts[2]);
-                    w.WriteAttributeString("Color", ss, parts[3]);
+                    w.WriteStartElement(string.Empty, "Style", ss);
+                    w.WriteAttributeString("ss", "ID", ss, "s" + i);
+                    w.WriteStartElement(string.Empty, "Font", ss);
+                    w.WriteAttributeString("ss", "FontName", ss, parts[0]);
+                    w.WriteAttributeString("ss", "Size", ss, parts[1]);
+                    w.WriteAttributeString("ss", "Bold", ss, parts[2]);
+                    w.WriteAttributeString("ss", "Color", ss, parts[3]);
                     w.WriteEndElement();
                     if (parts[4].Length > 0)
                     {
-                        w.WriteStartElement("Interior", ss);
-                        w.WriteAttributeString("Color", ss, parts[4]);
-                        w.WriteAttributeString("Pattern", ss, "Solid");
+                        w.WriteStartElement(string.Empty, "Interior", ss);
+                        w.WriteAttributeString("ss", "Color", ss, parts[4]);
+                        w.WriteAttributeString("ss", "Pattern", ss, "Solid");
                         w.WriteEndElement();
                     }
                     w.WriteEndElement();
                 }
                 w.WriteEndElement();
-                w.WriteStartElement("Worksheet", ss);
-                w.WriteAttributeString("Name", ss, "Report");
-                w.WriteStartElement("Table", ss);
+                w.WriteStartElement(string.Empty, "Worksheet", ss);
+                w.WriteAttributeString("ss", "Name", ss, "Report");
+                w.WriteStartElement(string.Empty, "Table", ss);
                 foreach (PrintedItem item in document.Items)
                 {
                     if (item.Kind == "rule") continue;
-                    w.WriteStartElement("Row", ss);
+                    w.WriteStartElement(string.Empty, "Row", ss);
                     foreach (PrintedCell cell in item.Cells)
                     {
-                        w.WriteStartElement("Cell", ss);
-                        w.WriteAttributeString("StyleID", ss, "s" + styles.IndexOf(StyleKey(cell)));
-                        w.WriteStartElement("Data", ss);
-                        w.WriteAttributeString("Type", ss, "String");
+                        w.WriteStartElement(string.Empty, "Cell", ss);
+                        w.WriteAttributeString("ss", "StyleID", ss, "s" + styles.IndexOf(StyleKey(cell)));
+                        w.WriteStartElement(string.Empty, "Data", ss);
+                        w.WriteAttributeString("ss", "Type", ss, "String");
                         w.WriteString(cell.Text);
                         w.WriteEndElement();
                         w.WriteEndElement();

@@ -18,7 +18,7 @@ namespace DevExpress.XtraPrinting
         {
             this.document = document;
             Text = "Preview - " + document.Bookmark;
-            Size = new Size(1000, 760);
+            Size = new Size(1000, 820);
 
             Button previous = new Button { Text = "<", Width = 40, Dock = DockStyle.Left };
             Button next = new Button { Text = ">", Width = 40, Dock = DockStyle.Left };
