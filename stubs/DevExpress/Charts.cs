@@ -12,8 +12,8 @@ using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraCharts
 {
-    public enum PaletteScaleMode { Repetition, Extrapolation }
-    public enum PieSeriesLabelPosition { Inside, Outside, TwoColumns, Radial, Tangent }
+    public enum PaletteScaleMode { Repetition }
+    public enum PieSeriesLabelPosition { TwoColumns }
 
     public class PaletteEntry
     {
@@ -55,13 +55,7 @@ namespace DevExpress.XtraCharts
 
     public class SeriesPointCollection : List<SeriesPoint> { }
 
-    public class ValueDataMemberCollection : List<string>
-    {
-        public void AddRange(string[] members)
-        {
-            base.AddRange(members);
-        }
-    }
+    public class ValueDataMemberCollection : List<string> { }
 
     public class SeriesViewBase { }
 
@@ -103,8 +97,6 @@ namespace DevExpress.XtraCharts
         public PieSeriesLabelPosition Position { get; set; }
     }
 
-    public class PointSeriesLabel : SeriesLabelBase { }
-
     public class SeriesTemplate
     {
         public SeriesViewBase View { get; set; }
@@ -134,13 +126,7 @@ namespace DevExpress.XtraCharts
         public void EndInit() { }
     }
 
-    public class SeriesCollection : List<Series>
-    {
-        public new void AddRange(IEnumerable<Series> series)
-        {
-            base.AddRange(series);
-        }
-    }
+    public class SeriesCollection : List<Series> { }
 
     public class AxisTitle
     {
@@ -207,13 +193,7 @@ namespace DevExpress.XtraCharts
         public string Name { get; set; }
     }
 
-    public class SecondaryAxisYCollection : List<SecondaryAxisY>
-    {
-        public void AddRange(SecondaryAxisY[] axes)
-        {
-            base.AddRange(axes);
-        }
-    }
+    public class SecondaryAxisYCollection : List<SecondaryAxisY> { }
 
     public class Diagram { }
 

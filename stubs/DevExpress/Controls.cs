@@ -15,10 +15,6 @@ namespace DevExpress.XtraReports.UI
     {
         public bool UseFont { get; set; }
         public bool UseBorderColor { get; set; }
-        public bool UseBackColor { get; set; }
-        public bool UseBorders { get; set; }
-        public bool UseForeColor { get; set; }
-        public bool UseTextAlignment { get; set; }
     }
 
     public class ParentStyleUsing
@@ -26,8 +22,6 @@ namespace DevExpress.XtraReports.UI
         public bool UseFont { get; set; }
         public bool UseBackColor { get; set; }
         public bool UseBorderWidth { get; set; }
-        public bool UseBorders { get; set; }
-        public bool UseForeColor { get; set; }
     }
 
     public class XRBinding
@@ -44,13 +38,7 @@ namespace DevExpress.XtraReports.UI
         public string DataMember { get; private set; }
     }
 
-    public class XRBindingCollection : List<XRBinding>
-    {
-        public void AddRange(XRBinding[] bindings)
-        {
-            base.AddRange(bindings);
-        }
-    }
+    public class XRBindingCollection : List<XRBinding> { }
 
     public class XRControlCollection : List<XRControl>
     {

@@ -41,10 +41,12 @@ namespace DevExpress.XtraPrinting
                                 g.DrawRectangle(new XSolidBrush(XColor.FromArgb(cell.BackColor.ToArgb())), x, y + 1, width, 3);
                                 continue;
                             }
-                            if (!cell.BackColor.IsEmpty && cell.BackColor.A > 0)
+                            // Text wider than its cell is shrunk to fit; the last cell may use the rest of the page
+                            // unless it is filled.
+                            bool filled = !cell.BackColor.IsEmpty && cell.BackColor.A > 0;
+                            double room = (cell == item.Cells[item.Cells.Count - 1] && !filled ? pdfPage.Width.Point - Margin - x : width) - 4;
+                            if (filled)
                                 g.DrawRectangle(new XSolidBrush(XColor.FromArgb(cell.BackColor.ToArgb())), x, y, width, item.Height);
-                            // Text wider than its cell, or than the rest of the page for the last cell, is shrunk to fit.
-                            double room = (cell == item.Cells[item.Cells.Count - 1] ? pdfPage.Width.Point - Margin - x : width) - 4;
                             double size = cell.FontSize;
                             XFontStyleEx style = cell.Bold ? XFontStyleEx.Bold : XFontStyleEx.Regular;
                             double measured = g.MeasureString(cell.Text, new XFont(cell.FontName, size, style)).Width;

@@ -1,7 +1,7 @@
 // Stand-in for the DevExpress reporting library: bands, reports and the engine that walks them
 // over their data. Band order: report header, page header, group header, the detail band once a
 // row (once where the data source holds no list) with the detail report bands of that row in
-// Level order, then the footers.
+// Level order, then the page footer.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -20,8 +20,6 @@ namespace DevExpress.XtraReports.UI
     public class PageHeaderBand : Band { }
     public class PageFooterBand : Band { }
     public class ReportHeaderBand : Band { }
-    public class ReportFooterBand : Band { }
-    public class GroupFooterBand : Band { }
 
     public class GroupHeaderBand : Band
     {
@@ -213,8 +211,6 @@ namespace DevExpress.XtraReports.UI
                 }
             }
 
-            PrintBands<GroupFooterBand>(builder, first);
-            PrintBands<ReportFooterBand>(builder, first);
             PrintBands<PageFooterBand>(builder, first);
         }
 

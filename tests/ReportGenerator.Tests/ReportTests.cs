@@ -123,7 +123,7 @@ namespace ReportGenerator.Tests
         [InlineData("xls")]
         public void EachExportHoldsTheReportText(string format)
         {
-            string file = Reports.Generate(Reports.Example("performance.xml"), format);
+            string file = Reports.Generate(Reports.Example("health.xml"), format);
             string content = File.ReadAllText(file);
             string text;
             switch (format)
@@ -131,6 +131,8 @@ namespace ReportGenerator.Tests
                 case "pdf":
                     Assert.StartsWith("%PDF", content);
                     text = PdfText(file);
+                    // pdftotext ends each page with a form feed; a long report takes several.
+                    Assert.True(text.Count(c => c == '\f') > 1);
                     break;
                 case "mht":
                     Assert.StartsWith("MIME-Version: 1.0\r\nContent-Type: multipart/related;", content);
@@ -144,21 +146,11 @@ namespace ReportGenerator.Tests
                     XNamespace ss = "urn:schemas-microsoft-com:office:spreadsheet";
                     text = string.Join("\n", XDocument.Load(file).Descendants(ss + "Row")
                         .Select(row => string.Join(" | ", row.Descendants(ss + "Data").Select(d => d.Value))));
-                    Assert.Contains("2026-11-01 00:00 | 42 | 3 | 0 | 500 | 40960 | 480 | 2048 | 55", text);
+                    Assert.Contains("2026-11-01 03:00 | 3 | 29 | 1 | 121", text);
                     break;
             }
-            foreach (string expected in new[] { "Replication Performance Report", "2026-11-01 13:00", "NEWYORK01", "LONDON02", "Target Performance", "OverflowWorkerThreadsHighWater", "41984" })
+            foreach (string expected in new[] { "Replication Health Report", "2026-11-01 13:00", "NEWYORK01", "7.1.0", "Kernel Cache Usage", "GlobalKernelCacheUsage", "Average cache used 31.6%" })
                 Assert.Contains(expected, text);
-        }
-
-        [Fact]
-        public void LongReportPrintsOnSeveralPdfPages()
-        {
-            string file = Reports.Generate(Reports.Example("health.xml"), "pdf");
-            string text = PdfText(file);
-
-            Assert.Contains("\f", text.TrimEnd('\f'));
-            Assert.Contains("Average cache used 31.6%", text);
         }
 
         [Fact]
