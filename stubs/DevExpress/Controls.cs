@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Linq;
 using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraReports.UI
@@ -40,25 +41,31 @@ namespace DevExpress.XtraReports.UI
 
     public class XRBindingCollection : List<XRBinding> { }
 
-    public class XRControlCollection : List<XRControl>
+    /// <summary>A list of controls that become children of its owner as they are added.</summary>
+    public class OwnedCollection<T> : List<T> where T : XRControl
     {
         private readonly XRControl owner;
 
-        public XRControlCollection(XRControl owner)
+        public OwnedCollection(XRControl owner)
         {
             this.owner = owner;
         }
 
-        public new void Add(XRControl control)
+        public new void Add(T control)
         {
             control.Parent = owner;
             base.Add(control);
         }
 
-        public void AddRange(XRControl[] controls)
+        public void AddRange(T[] controls)
         {
-            foreach (XRControl control in controls) Add(control);
+            foreach (T control in controls) Add(control);
         }
+    }
+
+    public class XRControlCollection : OwnedCollection<XRControl>
+    {
+        public XRControlCollection(XRControl owner) : base(owner) { }
     }
 
     public class XRControl : Component
@@ -148,13 +155,19 @@ namespace DevExpress.XtraReports.UI
         internal void Print(DocumentBuilder builder, DataContext context)
         {
             if (!Visible) return;
+            ApplyBindings(context);
+            if (!RaiseBeforePrint() || !Visible) return;
+            PrintContent(builder, context);
+        }
+
+        /// <summary>Sets the bound Text from the current row.</summary>
+        internal void ApplyBindings(DataContext context)
+        {
             foreach (XRBinding binding in dataBindings)
             {
                 if (binding.PropertyName == "Text" && context != null && context.Row != null)
                     Text = Convert.ToString(context.GetValue(binding.DataMember));
             }
-            if (!RaiseBeforePrint() || !Visible) return;
-            PrintContent(builder, context);
         }
 
         internal bool RaiseBeforePrint()
@@ -172,20 +185,8 @@ namespace DevExpress.XtraReports.UI
         /// <summary>Child controls top to bottom, then left to right.</summary>
         internal List<XRControl> SortedControls()
         {
-            List<XRControl> sorted = new List<XRControl>(Controls);
-            // An insertion sort keeps controls at the same place in the order they were added.
-            for (int i = 1; i < sorted.Count; i++)
-            {
-                XRControl c = sorted[i];
-                int j = i - 1;
-                while (j >= 0 && (sorted[j].Location.Y > c.Location.Y || (sorted[j].Location.Y == c.Location.Y && sorted[j].Location.X > c.Location.X)))
-                {
-                    sorted[j + 1] = sorted[j];
-                    j--;
-                }
-                sorted[j + 1] = c;
-            }
-            return sorted;
+            // OrderBy is stable: controls at the same place keep the order they were added in.
+            return Controls.OrderBy(c => c.Location.Y).ThenBy(c => c.Location.X).ToList();
         }
 
         internal PrintedCell MakeCell(string cellText)
@@ -201,15 +202,22 @@ namespace DevExpress.XtraReports.UI
             cell.Width = Size.Width;
             return cell;
         }
+
+        /// <summary>Prints one item of the given kind holding one cell, bookmarked as this control.</summary>
+        internal void AddItem(DocumentBuilder builder, string kind, PrintedCell cell)
+        {
+            PrintedItem item = new PrintedItem();
+            item.Kind = kind;
+            item.Cells.Add(cell);
+            builder.Add(item, this);
+        }
     }
 
     public class XRLabel : XRControl
     {
         protected internal override void PrintContent(DocumentBuilder builder, DataContext context)
         {
-            PrintedItem item = new PrintedItem();
-            item.Cells.Add(MakeCell(Text));
-            builder.Add(item, this);
+            AddItem(builder, "text", MakeCell(Text));
         }
     }
 
@@ -217,23 +225,9 @@ namespace DevExpress.XtraReports.UI
     {
     }
 
-    public class XRTableCellCollection : List<XRTableCell>
+    public class XRTableCellCollection : OwnedCollection<XRTableCell>
     {
-        private readonly XRControl owner;
-
-        public XRTableCellCollection(XRControl owner)
-        {
-            this.owner = owner;
-        }
-
-        public void AddRange(XRTableCell[] cells)
-        {
-            foreach (XRTableCell cell in cells)
-            {
-                cell.Parent = owner;
-                Add(cell);
-            }
-        }
+        public XRTableCellCollection(XRControl owner) : base(owner) { }
     }
 
     public class XRTableRow : XRControl
@@ -255,11 +249,7 @@ namespace DevExpress.XtraReports.UI
             foreach (XRTableCell cell in cells)
             {
                 if (!cell.Visible) continue;
-                foreach (XRBinding binding in cell.DataBindings)
-                {
-                    if (binding.PropertyName == "Text" && context != null && context.Row != null)
-                        cell.Text = Convert.ToString(context.GetValue(binding.DataMember));
-                }
+                cell.ApplyBindings(context);
                 if (!cell.RaiseBeforePrint() || !cell.Visible) continue;
                 item.Cells.Add(cell.MakeCell(cell.Text));
                 if (!string.IsNullOrEmpty(cell.Bookmark)) bookmarked = cell;
@@ -268,23 +258,9 @@ namespace DevExpress.XtraReports.UI
         }
     }
 
-    public class XRTableRowCollection : List<XRTableRow>
+    public class XRTableRowCollection : OwnedCollection<XRTableRow>
     {
-        private readonly XRControl owner;
-
-        public XRTableRowCollection(XRControl owner)
-        {
-            this.owner = owner;
-        }
-
-        public void AddRange(XRTableRow[] rows)
-        {
-            foreach (XRTableRow row in rows)
-            {
-                row.Parent = owner;
-                Add(row);
-            }
-        }
+        public XRTableRowCollection(XRControl owner) : base(owner) { }
     }
 
     public class XRTable : XRControl, ISupportInitialize
@@ -315,12 +291,9 @@ namespace DevExpress.XtraReports.UI
 
         protected internal override void PrintContent(DocumentBuilder builder, DataContext context)
         {
-            PrintedItem item = new PrintedItem();
-            item.Kind = "rule";
             PrintedCell cell = MakeCell(string.Empty);
-            if (cell.BackColor.IsEmpty || cell.BackColor.A == 0) cell.BackColor = ForeColor;
-            item.Cells.Add(cell);
-            builder.Add(item, this);
+            if (!cell.Filled) cell.BackColor = ForeColor;
+            AddItem(builder, "rule", cell);
         }
     }
 
@@ -328,12 +301,9 @@ namespace DevExpress.XtraReports.UI
     {
         protected internal override void PrintContent(DocumentBuilder builder, DataContext context)
         {
-            PrintedItem item = new PrintedItem();
-            item.Kind = "rule";
             PrintedCell cell = MakeCell(string.Empty);
             cell.BackColor = BorderColor.IsEmpty ? ForeColor : BorderColor;
-            item.Cells.Add(cell);
-            builder.Add(item, this);
+            AddItem(builder, "rule", cell);
         }
     }
 
@@ -342,10 +312,7 @@ namespace DevExpress.XtraReports.UI
     {
         protected internal override void PrintContent(DocumentBuilder builder, DataContext context)
         {
-            PrintedItem item = new PrintedItem();
-            item.Kind = "pageinfo";
-            item.Cells.Add(MakeCell(string.Empty));
-            builder.Add(item, this);
+            AddItem(builder, "pageinfo", MakeCell(string.Empty));
         }
     }
 

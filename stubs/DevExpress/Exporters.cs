@@ -43,9 +43,8 @@ namespace DevExpress.XtraPrinting
                             }
                             // Text wider than its cell is shrunk to fit; the last cell may use the rest of the page
                             // unless it is filled.
-                            bool filled = !cell.BackColor.IsEmpty && cell.BackColor.A > 0;
-                            double room = (cell == item.Cells[item.Cells.Count - 1] && !filled ? pdfPage.Width.Point - Margin - x : width) - 4;
-                            if (filled)
+                            double room = (cell == item.Cells[item.Cells.Count - 1] && !cell.Filled ? pdfPage.Width.Point - Margin - x : width) - 4;
+                            if (cell.Filled)
                                 g.DrawRectangle(new XSolidBrush(XColor.FromArgb(cell.BackColor.ToArgb())), x, y, width, item.Height);
                             double size = cell.FontSize;
                             XFontStyleEx style = cell.Bold ? XFontStyleEx.Bold : XFontStyleEx.Regular;
@@ -148,7 +147,7 @@ namespace DevExpress.XtraPrinting
             string style = string.Format(CultureInfo.InvariantCulture, "font-family:'{0}';font-size:{1}pt;color:{2}",
                 cell.FontName.Replace("'", string.Empty), cell.FontSize, Hex(cell.ForeColor));
             if (cell.Bold) style += ";font-weight:bold";
-            if (!cell.BackColor.IsEmpty && cell.BackColor.A > 0) style += ";background-color:" + Hex(cell.BackColor);
+            if (cell.Filled) style += ";background-color:" + Hex(cell.BackColor);
             return style;
         }
 
@@ -181,7 +180,7 @@ namespace DevExpress.XtraPrinting
                     int right = 0;
                     foreach (PrintedCell cell in item.Cells)
                     {
-                        if (!cell.BackColor.IsEmpty && cell.BackColor.A > 0) body.Append("\\clcbpat" + Index(colors, cell.BackColor));
+                        if (cell.Filled) body.Append("\\clcbpat" + Index(colors, cell.BackColor));
                         right += (cell.Width > 0 ? cell.Width : 200) * 1440 / 100;
                         body.Append("\\cellx" + right);
                     }
@@ -310,7 +309,7 @@ namespace DevExpress.XtraPrinting
         private static string StyleKey(PrintedCell cell)
         {
             return string.Format(CultureInfo.InvariantCulture, "{0}|{1}|{2}|{3}|{4}", cell.FontName, cell.FontSize, cell.Bold ? 1 : 0,
-                Hex(cell.ForeColor), !cell.BackColor.IsEmpty && cell.BackColor.A > 0 ? Hex(cell.BackColor) : string.Empty);
+                Hex(cell.ForeColor), cell.Filled ? Hex(cell.BackColor) : string.Empty);
         }
     }
 }

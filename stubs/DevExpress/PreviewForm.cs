@@ -83,7 +83,7 @@ namespace DevExpress.XtraPrinting
                         using (Brush brush = new SolidBrush(cell.BackColor)) e.Graphics.FillRectangle(brush, x, y + 1, width, 3);
                         continue;
                     }
-                    if (!cell.BackColor.IsEmpty && cell.BackColor.A > 0)
+                    if (cell.Filled)
                         using (Brush brush = new SolidBrush(cell.BackColor)) e.Graphics.FillRectangle(brush, x, y, width, item.Height);
                     using (Font font = new Font(cell.FontName, cell.FontSize, cell.Bold ? FontStyle.Bold : FontStyle.Regular))
                     using (Brush brush = new SolidBrush(cell.ForeColor))

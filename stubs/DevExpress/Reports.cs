@@ -6,6 +6,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 
@@ -26,25 +27,9 @@ namespace DevExpress.XtraReports.UI
         public bool RepeatEveryPage { get; set; }
     }
 
-    public class BandCollection : List<Band>
+    public class BandCollection : OwnedCollection<Band>
     {
-        private readonly XRControl owner;
-
-        public BandCollection(XRControl owner)
-        {
-            this.owner = owner;
-        }
-
-        public new void Add(Band band)
-        {
-            band.Parent = owner;
-            base.Add(band);
-        }
-
-        public void AddRange(Band[] bands)
-        {
-            foreach (Band band in bands) Add(band);
-        }
+        public BandCollection(XRControl owner) : base(owner) { }
     }
 
     /// <summary>
@@ -62,9 +47,14 @@ namespace DevExpress.XtraReports.UI
         /// <summary>Reads a binding path such as "A.B" from the current row.</summary>
         public object GetValue(string path)
         {
-            if (!string.IsNullOrEmpty(Member) && path.StartsWith(Member + ".", StringComparison.Ordinal))
-                path = path.Substring(Member.Length + 1);
-            return ReadPath(List, Row, path);
+            return ReadPath(List, Row, Below(Member, path) ?? path);
+        }
+
+        /// <summary>The rest of a dotted path under a member ("A.B" under "A" is "B"), or null when it is not under it.</summary>
+        private static string Below(string member, string path)
+        {
+            if (string.IsNullOrEmpty(member)) return path;
+            return path.StartsWith(member + ".", StringComparison.Ordinal) ? path.Substring(member.Length + 1) : null;
         }
 
         public static object Unwrap(object source)
@@ -109,13 +99,8 @@ namespace DevExpress.XtraReports.UI
             {
                 for (DataContext p = parent; p != null; p = p.Parent)
                 {
-                    if (p.Source != source || p.Row == null) continue;
-                    string relative = member;
-                    if (!string.IsNullOrEmpty(p.Member))
-                    {
-                        if (!member.StartsWith(p.Member + ".", StringComparison.Ordinal)) continue;
-                        relative = member.Substring(p.Member.Length + 1);
-                    }
+                    string relative = Below(p.Member, member);
+                    if (p.Source != source || p.Row == null || relative == null) continue;
                     return ReadPath(p.List, p.Row, relative) as IList ?? new ArrayList();
                 }
                 IList top = source as IList;
@@ -189,21 +174,14 @@ namespace DevExpress.XtraReports.UI
             PrintBands<PageHeaderBand>(builder, first);
             PrintBands<GroupHeaderBand>(builder, first);
 
+            // OrderBy is stable: bands of the same Level keep the order they were added in.
+            List<DetailReportBand> details = bands.OfType<DetailReportBand>().OrderBy(d => d.Level).ToList();
             int count = rows == null ? 1 : rows.Count;
             for (int i = 0; i < count; i++)
             {
                 DataContext row = new DataContext { Source = source, Member = DataMember, List = rows, Parent = parent };
                 row.Row = rows == null ? null : rows[i];
                 PrintBands<DetailBand>(builder, row);
-                List<DetailReportBand> details = new List<DetailReportBand>();
-                foreach (Band band in bands)
-                {
-                    DetailReportBand detail = band as DetailReportBand;
-                    if (detail == null) continue;
-                    int at = details.Count;
-                    while (at > 0 && details[at - 1].Level > detail.Level) at--;
-                    details.Insert(at, detail);
-                }
                 foreach (DetailReportBand detail in details)
                 {
                     if (detail.Visible && detail.RaiseBeforePrint() && detail.Visible)
