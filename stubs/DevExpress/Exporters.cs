@@ -1,8 +1,9 @@
 // Stand-in for the DevExpress reporting library: writes a built document as PDF (through the
-// PDFsharp package), HTML with the document map as links, a single-file MHT web archive, RTF and an
-// Excel 2003 XML spreadsheet.
+// PDFsharp package, text beyond Latin in an installed font that fontconfig matches), HTML with the
+// document map as links, a single-file MHT web archive, RTF and an Excel 2003 XML spreadsheet.
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
@@ -21,7 +22,7 @@ namespace DevExpress.XtraPrinting
         public static void WritePdf(Document document, string path)
         {
             if (GlobalFontSettings.FontResolver == null)
-                GlobalFontSettings.FontResolver = new PdfSharp.Snippets.Font.FailsafeFontResolver();
+                GlobalFontSettings.FontResolver = new FontFileResolver();
             PdfDocument pdf = new PdfDocument();
             pdf.Info.Title = document.Bookmark ?? string.Empty;
             for (int page = 1; page <= Math.Max(1, document.PageCount); page++)
@@ -48,9 +49,10 @@ namespace DevExpress.XtraPrinting
                                 g.DrawRectangle(new XSolidBrush(XColor.FromArgb(cell.BackColor.ToArgb())), x, y, width, item.Height);
                             double size = cell.FontSize;
                             XFontStyleEx style = cell.Bold ? XFontStyleEx.Bold : XFontStyleEx.Regular;
-                            double measured = g.MeasureString(cell.Text, new XFont(cell.FontName, size, style)).Width;
+                            string family = PdfFamily(cell);
+                            double measured = g.MeasureString(cell.Text, new XFont(family, size, style)).Width;
                             if (measured > room && room > 0) size = Math.Max(4, size * room / measured);
-                            XFont font = new XFont(cell.FontName, size, style);
+                            XFont font = new XFont(family, size, style);
                             g.DrawString(cell.Text, font, new XSolidBrush(XColor.FromArgb(cell.ForeColor.ToArgb())), x + 2, y + cell.FontSize * 1.2);
                             x += width;
                         }
@@ -59,6 +61,57 @@ namespace DevExpress.XtraPrinting
                 }
             }
             pdf.Save(path);
+        }
+
+        private static readonly Dictionary<string, string> matchedFonts = new Dictionary<string, string>();
+
+        /// <summary>The cell's family; for text beyond Latin, the file of the installed font that fontconfig
+        /// matches for that family and the text's characters.</summary>
+        private static string PdfFamily(PrintedCell cell)
+        {
+            string text = cell.Text ?? string.Empty;
+            bool latin = true;
+            StringBuilder charset = new StringBuilder();
+            for (int i = 0; i < text.Length; i++)
+            {
+                latin &= text[i] <= 0x24F;
+                // Each character once; fontconfig's charset takes code points in hex.
+                if (text[i] > ' ' && !char.IsSurrogate(text[i]) && text.IndexOf(text[i]) == i)
+                    charset.Append(' ').Append(((int)text[i]).ToString("x", CultureInfo.InvariantCulture));
+            }
+            if (latin) return cell.FontName;
+            string pattern = cell.FontName + ":charset=" + charset.ToString().Trim();
+            string file;
+            if (!matchedFonts.TryGetValue(pattern, out file))
+            {
+                ProcessStartInfo start = new ProcessStartInfo("fc-match", "-f %{file} \"" + pattern + "\"");
+                start.UseShellExecute = false;
+                start.RedirectStandardOutput = true;
+                using (Process process = Process.Start(start))
+                {
+                    file = process.StandardOutput.ReadToEnd().Trim();
+                    process.WaitForExit();
+                }
+                matchedFonts[pattern] = file;
+            }
+            return file.Length > 0 ? file : cell.FontName;
+        }
+
+        /// <summary>Serves a family named by a font file's path from that file, and every other family from
+        /// PDFsharp's fail-safe fonts.</summary>
+        private sealed class FontFileResolver : IFontResolver
+        {
+            private readonly IFontResolver failsafe = new PdfSharp.Snippets.Font.FailsafeFontResolver();
+
+            public FontResolverInfo ResolveTypeface(string familyName, bool bold, bool italic)
+            {
+                return Path.IsPathRooted(familyName) ? new FontResolverInfo(familyName, bold, italic) : failsafe.ResolveTypeface(familyName, bold, italic);
+            }
+
+            public byte[] GetFont(string faceName)
+            {
+                return Path.IsPathRooted(faceName) ? File.ReadAllBytes(faceName) : failsafe.GetFont(faceName);
+            }
         }
 
         public static void WriteHtml(Document document, string path)

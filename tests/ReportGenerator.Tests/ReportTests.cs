@@ -204,9 +204,10 @@ namespace ReportGenerator.Tests
 
         internal static string PdfText(string file)
         {
-            ProcessStartInfo start = new ProcessStartInfo("pdftotext", "\"" + file + "\" -");
+            ProcessStartInfo start = new ProcessStartInfo("pdftotext", "-enc UTF-8 \"" + file + "\" -");
             start.UseShellExecute = false;
             start.RedirectStandardOutput = true;
+            start.StandardOutputEncoding = System.Text.Encoding.UTF8;
             using (Process process = Process.Start(start))
             {
                 string text = process.StandardOutput.ReadToEnd();

@@ -70,6 +70,12 @@ namespace ReportGenerator.Tests
                 Assert.Equal("MS PGothic", XmlUtil.DefaultFontName);
                 Assert.Contains("font-family:'MS PGothic';font-size:18pt;color:#000000\">Test Report<", html);
                 Assert.Contains("<div style=\"background-color:#123456;width:150px;height:3px\"></div>", html);
+
+                // The PDF draws Japanese text in an installed font that holds it.
+                string japanese = Reports.WriteData(TestData.KernelCache("ja-jp", "1", "2").Replace("Test Report", "ヘルスレポート").Replace("SITE1", "東京サイト"));
+                string pdf = ReportTests.PdfText(Reports.Generate(japanese, "pdf"));
+                foreach (string expected in new[] { "ヘルスレポート", "東京サイト", "2026-11-01 00:00", "Kernel Cache" })
+                    Assert.Contains(expected, pdf);
             }
             finally
             {
