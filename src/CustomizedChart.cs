@@ -205,8 +205,8 @@ namespace ReportGenerator
 
         #region newCharting
         /// <summary>
-        /// Assumes a first series and an XYDiagram. X labels are count/5 apart: 23 points give
-        /// iSkip 4 and labels at 0, 4, 8, 12, 16, 20.
+        /// Assumes a first series and an XYDiagram. X labels are count/5 apart, at least 1: 23
+        /// points give iSkip 4 and labels at 0, 4, 8, 12, 16, 20.
         /// </summary>
         protected override void OnBoundDataChanged(EventArgs e)
         {
@@ -214,9 +214,8 @@ namespace ReportGenerator
 
             XYDiagram diagram = this.Diagram as XYDiagram;
             CustomAxisLabelCollection customLabelColl;
-            int iSkip = this.Series[0].Points.Count / 5;
-            // Maxima start at 0, so all-negative data leaves them at 0; with fewer than 5 points
-            // they are never computed and stay 0 as well.
+            int iSkip = Math.Max(this.Series[0].Points.Count / 5, 1);
+            // Maxima start at 0, so all-negative data leaves them at 0.
             double mainMaxValue = 0;
             double secondMaxValue = 0;
 
@@ -275,8 +274,15 @@ namespace ReportGenerator
                     }
                     diagram.AxisY.Range.Auto = false;
                     diagram.AxisY.Range.MinValue = 0;
-                    // Labels 0 to 6 are created, but the fixed range 0-4.5 shows only 0 to 4.
-                    diagram.AxisY.Range.MaxValue = 4.5;
+                    // Labels 0 to 6 are created; the fixed range 0-5.5 shows 0 to 5.
+                    diagram.AxisY.Range.MaxValue = 5.5;
+                }
+                else
+                {
+                    // The chart prints once a row, so a larger maximum brings the automatic axis
+                    // back from an earlier row.
+                    diagram.AxisY.CustomLabels.Clear();
+                    diagram.AxisY.Range.Auto = true;
                 }
                 // Reads SecondaryAxesY[0], which must exist; with one series the maximum stays 0
                 // and this branch always runs.
@@ -284,7 +290,7 @@ namespace ReportGenerator
                 {
                     customLabelColl = diagram.SecondaryAxesY[0].CustomLabels;
                     customLabelColl.Clear();
-                    for (int i = 0; i < 3; i++)
+                    for (int i = 0; i < 6; i++)
                     {
                         CustomAxisLabel customLabel = new CustomAxisLabel(i.ToString(CultureInfo.CurrentCulture));
                         customLabel.AxisValue = i;
@@ -292,7 +298,12 @@ namespace ReportGenerator
                     }
                     diagram.SecondaryAxesY[0].Range.Auto = false;
                     diagram.SecondaryAxesY[0].Range.MinValue = 0;
-                    diagram.SecondaryAxesY[0].Range.MaxValue = 2.5;
+                    diagram.SecondaryAxesY[0].Range.MaxValue = 5.5;
+                }
+                else
+                {
+                    diagram.SecondaryAxesY[0].CustomLabels.Clear();
+                    diagram.SecondaryAxesY[0].Range.Auto = true;
                 }
             }
         }

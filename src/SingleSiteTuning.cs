@@ -117,7 +117,6 @@ namespace ReportGenerator
             this.xrSubreport1.Name = "xrSubreport1";
             this.xrSubreport1.ReportSource = this.globalHealth1;
             this.xrSubreport1.Size = new System.Drawing.Size(650, 25);
-            this.xrSubreport1.Visible = false;
             // 
             // xrSiteName
             // 

@@ -285,6 +285,12 @@ namespace ReportGenerator
                 specDetailBlockFile.Visible = false;
                 specDetailBlockFileParam.Visible = false;
             }
+            else
+            {
+                // Shown again for the next spec that has blocked files; the parameter band keeps
+                // the designer's hidden state.
+                specDetailBlockFile.Visible = true;
+            }
         }
 
         /// <summary>

@@ -340,13 +340,8 @@ namespace ReportGenerator
                                 this.syncReport.AbnormalSyncParameters = syncQuery.Parameters;
                             }
 
-                            // The flag is set only when this spec already holds an unusual row, so
-                            // it turns on from the second unusual row within a single spec; one
-                            // such row per spec never sets it.
-                            if (this.abnormalSyncDatas.Count > 0)
-                            {
-                                this.syncReport.HasAbnormalSync = true;
-                            }
+                            // Any unusual row turns the report's flag on.
+                            this.syncReport.HasAbnormalSync = true;
                             this.abnormalSyncDatas.Add(syncData);
 
                             if (String.Compare(syncData.SyncStatus, Resources.SYNC_STATUS_ONGOING, StringComparison.CurrentCultureIgnoreCase) == 0)

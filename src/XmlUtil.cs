@@ -139,7 +139,7 @@ namespace ReportGenerator
                     healthCharts.Update(syncRep);
                     AddSubReportToMainReport(rsr, healthCharts);
                 }
-                else
+                else if (hRep == null && pRep == null && tRep == null)
                 {
                     WriteLog(Resources.MSG_INVALID_REPORT, new StackFrame(), null);
                 }
@@ -399,7 +399,9 @@ namespace ReportGenerator
                     return null;
                 }
             }
-            catch (NullReferenceException ne)
+            // A missing attribute, a missing file or malformed XML gives null, and so a false
+            // result from GenerateReport.
+            catch (Exception ne) when (ne is NullReferenceException || ne is IOException || ne is XmlException)
             {
                 WriteLog(ne.Message, new StackFrame(), ne);
                 return null;
@@ -408,7 +410,7 @@ namespace ReportGenerator
 
         private static void GetReportInfo(XmlNode reportNode, BaseReport report)
         {
-            report.ReportType = Resources.SYNC_REPORT;
+            report.ReportType = reportNode.Attributes[Resources.TYPE].Value;
             // A missing name, start or end attribute throws NullReferenceException, which is
             // caught in LoadDataFromXml and makes it return null.
             report.Name = reportNode.Attributes[Resources.NAME].Value.ToString();

@@ -1,6 +1,7 @@
 // Stand-in for the DevExpress charting library: series, points, diagrams and axes as plain data,
 // and XRChart, which takes its points from code or from its data source and prints its axis
-// titles, custom axis labels and each series' legend text with its arguments and values.
+// titles, custom axis labels, fixed axis ranges and each series' legend text with its arguments
+// and values.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -329,6 +330,7 @@ namespace DevExpress.XtraReports.UI
                 if (label.Visible) labels.Add(label.Name);
             }
             if (labels.Count > 0) builder.Add(Row(caption + " labels", string.Join(", ", labels.ToArray())), null);
+            if (!axis.Range.Auto) builder.Add(Row(caption + " range", axis.Range.MinValue + " to " + axis.Range.MaxValue), null);
         }
 
         private PrintedItem Row(params string[] texts)

@@ -67,6 +67,7 @@ namespace ReportGenerator.Tests
         {
             string text = Reports.HtmlText(Reports.Example("tuning.xml"));
 
+            Assert.Contains("NEWYORK01\n7.2.1\nGlobal Tuning\nStartTimePeriod | 2026-11-01 00:00\nEndTimePeriod | 2026-11-01 13:00\nTimestamp | ByteSendToTarget", text);
             Assert.Contains("Target Site Tuning\nStartTimePeriod | 2026-11-01 00:00\nEndTimePeriod | 2026-11-01 13:00\nLONDON02\nTimestamp | Latency | NumOutStandingBatch | NumOutStandingBatchHighWater\n2026-11-01 00:00 | 110 | 3 | 9", text);
             Assert.DoesNotMatch(new Regex("^TOKYO03$", RegexOptions.Multiline), text);
             Assert.Contains("NEWYORK01 to TOKYO03\nTimestamp | QueueCount\n2026-11-01 00:00 | 17", text);
@@ -166,7 +167,7 @@ namespace ReportGenerator.Tests
                 TreeView map = preview.Controls.OfType<TreeView>().Single();
                 Assert.Equal("Replication Tuning Report", map.Nodes[0].Text);
                 Assert.Equal(new[] { "NEWYORK01", "LONDON02" }, map.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
-                Assert.Equal(new[] { "Target Site Tuning", "Connection Tuning" }, map.Nodes[0].Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
+                Assert.Equal(new[] { "Global Tuning", "Target Site Tuning", "Connection Tuning" }, map.Nodes[0].Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
             }
             Assert.Contains(report.PrintingSystem.Document.Items, i => i.Cells.Any(c => c.Text == "LONDON02 to NEWYORK01"));
         }

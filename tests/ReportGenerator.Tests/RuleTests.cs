@@ -28,10 +28,13 @@ namespace ReportGenerator.Tests
             string data = Reports.WriteData(TestData.KernelCache("en-us", "1", "2"));
             string badType = Reports.WriteData(TestData.Report("Weekly", string.Empty));
             string noName = Reports.WriteData("<Report type=\"Health\" start=\"a\" end=\"b\"/>");
+            string malformed = Reports.WriteData("<Report type=\"Health\"");
 
             Assert.False(XmlUtil.GenerateReport(data, "doc", data + ".out"));
             Assert.False(XmlUtil.GenerateReport(badType, "html", badType + ".out"));
             Assert.False(XmlUtil.GenerateReport(noName, "html", noName + ".out"));
+            Assert.False(XmlUtil.GenerateReport(malformed, "html", malformed + ".out"));
+            Assert.False(XmlUtil.GenerateReport(data + ".missing", "html", data + ".out"));
             Assert.Null(XmlUtil.LoadDataFromXml(badType));
 
             Assert.Empty(Directory.GetFiles(Path.GetDirectoryName(data), "*.out*"));
@@ -55,6 +58,21 @@ namespace ReportGenerator.Tests
             Assert.Contains("T0 | 5 | \nT1 | 9 | 9\nT2 | 7 | 7\nT3 | 8 | 8\nT4 | 6 | \nT5 | 4 | \nT6 | 3 | 3\nT7 | 7 | 7\nT8 | 2 | 2\nT9 | 6 | 6\nT10 | 5 | \n", text);
             // About five argument labels on the X axis.
             Assert.Contains("X axis labels | T0, T2, T4, T6, T8, T10", text);
+        }
+
+        [Fact]
+        public void CountAxesUpToFiveGetIntegerTicksCoveringTheirDataAndOnlyForTheirOwnConnection()
+        {
+            string small = TestData.Connection("A to B", "1/0", "2/4", "5/1", "3/2", "4/3");
+            string large = TestData.Connection("A to C", "40/10", "50/20", "60/30");
+            string text = Reports.HtmlText(Reports.WriteData(TestData.Report("Health", "<Site name=\"A\" version=\"1\"><Query type=\"TargetHealth\" name=\"Target Health\">" + small + large + "</Query></Site>")));
+
+            int split = text.IndexOf("A to C", StringComparison.Ordinal);
+            Assert.Contains("Y axis labels | 0, 1, 2, 3, 4, 5, 6\nY axis range | 0 to 5.5\n", text.Substring(0, split));
+            Assert.Contains("Secondary Y axis range | 0 to 5.5\n", text.Substring(0, split));
+            // Fewer than five points with large counts keep the automatic axes.
+            Assert.DoesNotContain("Y axis labels", text.Substring(split));
+            Assert.DoesNotContain("range", text.Substring(split));
         }
 
         [Fact]

@@ -30,6 +30,18 @@ namespace ReportGenerator.Tests
                 "<Spec fromSite=\"A\" fromFile=\"C:\\Data\" toSite=\"B\">" + rows + "</Spec></Query></Site>");
         }
 
+        /// <summary>A target health connection whose rows hold "queue/blocked" counts.</summary>
+        public static string Connection(string name, params string[] counts)
+        {
+            StringBuilder rows = new StringBuilder();
+            for (int i = 0; i < counts.Length; i++)
+            {
+                string[] pair = counts[i].Split('/');
+                rows.Append("<Data timestamp=\"T" + i + "\"><TargetQueueCount>" + pair[0] + "</TargetQueueCount><TargetBlockedCount>" + pair[1] + "</TargetBlockedCount></Data>");
+            }
+            return "<Connection name=\"" + name + "\">" + rows + "</Connection>";
+        }
+
         /// <summary>A health report with one site holding a kernel cache query with the given values.</summary>
         public static string KernelCache(string lang, params string[] values)
         {
