@@ -186,17 +186,17 @@ namespace ReportGenerator
                 // Removes sites with no tuning data in place, so the caller's query no longer
                 // holds them afterwards. The index only advances when nothing is removed, because
                 // RemoveAt shifts the next entry into the current slot.
-                while (tuningReportSite.SiteTuningQuery.GlobalTuningDatas.Count > index)
+                while (tuningReportSite.SiteTuningQuery.SiteTuningSites.Count > index)
                 {
-                    SiteTuningSite siteTuningSite = tuningReportSite.SiteTuningQuery.GlobalTuningDatas.Get(index) as SiteTuningSite;
+                    SiteTuningSite siteTuningSite = tuningReportSite.SiteTuningQuery.SiteTuningSites.Get(index) as SiteTuningSite;
 
                     if (siteTuningSite.SiteTuningDatas.Count == 0)
-                        tuningReportSite.SiteTuningQuery.GlobalTuningDatas.RemoveAt(index);
+                        tuningReportSite.SiteTuningQuery.SiteTuningSites.RemoveAt(index);
                     else
                         index++;
                 }
 
-                if (tuningReportSite.SiteTuningQuery.GlobalTuningDatas.Count != 0)
+                if (tuningReportSite.SiteTuningQuery.SiteTuningSites.Count != 0)
                     xrSubreport2.ReportSource = siteTuning;
                 else
                 {

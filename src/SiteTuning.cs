@@ -9,7 +9,7 @@ namespace ReportGenerator
 {
     /// <summary>
     /// Sub-report of one SiteTuningQuery: its heading and parameters, then for each
-    /// GlobalTuningDatas entry its SiteName, then its SiteTuningDatas as a table.
+    /// SiteTuningSites entry its SiteName, then its SiteTuningDatas as a table.
     /// </summary>
     public class SiteTuning : TableQueryReport
     {
@@ -185,8 +185,8 @@ namespace ReportGenerator
             try
             {
                 UpdateQuery(query, siteName);
-                groupDetail.DataSource = query.GlobalTuningDatas;
-                DataDetail.DataSource = query.GlobalTuningDatas;
+                groupDetail.DataSource = query.SiteTuningSites;
+                DataDetail.DataSource = query.SiteTuningSites;
                 return true;
             }
             catch (Exception e)

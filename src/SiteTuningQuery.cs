@@ -11,30 +11,29 @@ namespace ReportGenerator
     public class SiteTuningQuery : BaseQuery
     {
         /// <summary>
-        /// This collection holds per-site tuning entries despite the field name; it is created once
-        /// in the constructor.
+        /// Holds the per-site tuning entries; it is created once in the constructor.
         /// </summary>
-        private SiteTuningSiteCollection globalTuningDatas;
+        private SiteTuningSiteCollection siteTuningSites;
 
         /// <summary>
         /// Constuctor
         /// </summary>
         public SiteTuningQuery()
         {
-            globalTuningDatas = new SiteTuningSiteCollection();
+            siteTuningSites = new SiteTuningSiteCollection();
         }
 
         /// <summary>
         /// Type    :   Property
-        /// Name    :   GlobalTuningDatas
+        /// Name    :   SiteTuningSites
         /// Usage   :   Used to retrieve SiteTuningSite collection.
         /// </summary>
-        public SiteTuningSiteCollection GlobalTuningDatas
+        public SiteTuningSiteCollection SiteTuningSites
         {
             get
             {
                 // Returns the live site collection; callers append to it directly.
-                return globalTuningDatas;
+                return siteTuningSites;
             }
         }
     }

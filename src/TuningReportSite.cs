@@ -158,7 +158,7 @@ namespace ReportGenerator
                             siteTuningSite.SiteTuningDatas.Add(siteTuningData);
                         }
                         // One entry per target site, in XML order.
-                        siteTuningQuery.GlobalTuningDatas.Add(siteTuningSite);
+                        siteTuningQuery.SiteTuningSites.Add(siteTuningSite);
                     }
                 }
                 else if (queryNode.Attributes[Resources.TYPE].Value.ToString(CultureInfo.InvariantCulture).Equals(Resources.QUERY_CONNECTION_TUNING))
