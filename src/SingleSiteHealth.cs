@@ -1,13 +1,9 @@
-#region
-
 using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-
-#endregion
 
 namespace ReportGenerator
 {
@@ -271,8 +267,8 @@ namespace ReportGenerator
 		// is kept. This changes the caller's query object.
 		while( healthReportSite.ConnectionQuery.HealthConnections.Count > i )
 	        {
-		      HealthConnection COnnection = healthReportSite.ConnectionQuery.HealthConnections.Get(i) as HealthConnection;
-		      if (COnnection.ConnectionDatas.Count == 0)
+		      HealthConnection connection = healthReportSite.ConnectionQuery.HealthConnections[i];
+		      if (connection.ConnectionDatas.Count == 0)
 			  healthReportSite.ConnectionQuery.HealthConnections.RemoveAt(i);
 		       else
 		          i++;
@@ -294,8 +290,8 @@ namespace ReportGenerator
 		// hidden when every entry is dropped.
 		while( healthReportSite.SiteHealthQuery.SiteHealths.Count > i )
 	        {
-		      SiteHealth Health = healthReportSite.SiteHealthQuery.SiteHealths.Get(i) as SiteHealth;
-		      if (Health.SiteLatencyDatas.Count == 0)
+		      SiteHealth health = healthReportSite.SiteHealthQuery.SiteHealths[i];
+		      if (health.SiteLatencyDatas.Count == 0)
 			  healthReportSite.SiteHealthQuery.SiteHealths.RemoveAt(i);
 		       else
 		          i++;

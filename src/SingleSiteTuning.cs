@@ -188,7 +188,7 @@ namespace ReportGenerator
                 // RemoveAt shifts the next entry into the current slot.
                 while (tuningReportSite.SiteTuningQuery.SiteTuningSites.Count > index)
                 {
-                    SiteTuningSite siteTuningSite = tuningReportSite.SiteTuningQuery.SiteTuningSites.Get(index) as SiteTuningSite;
+                    SiteTuningSite siteTuningSite = tuningReportSite.SiteTuningQuery.SiteTuningSites[index];
 
                     if (siteTuningSite.SiteTuningDatas.Count == 0)
                         tuningReportSite.SiteTuningQuery.SiteTuningSites.RemoveAt(index);
@@ -211,7 +211,7 @@ namespace ReportGenerator
                 // would skip the entry that moved down.
                 while (tuningReportSite.ConnectionTuningQuery.TuningConnections.Count > index)
                 {
-                    TuningConnection tuningConnection = tuningReportSite.ConnectionTuningQuery.TuningConnections.Get(index) as TuningConnection;
+                    TuningConnection tuningConnection = tuningReportSite.ConnectionTuningQuery.TuningConnections[index];
 
                     if (tuningConnection.TuningConnectionDatas.Count == 0)
                         tuningReportSite.ConnectionTuningQuery.TuningConnections.RemoveAt(index);
