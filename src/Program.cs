@@ -122,7 +122,6 @@ namespace ReportGenerator
 
             if (bitMask == 0x3)
             {
-                bool result = false;
                 // The data file named by -file must still exist at this point.
                 if (!File.Exists(prnxFile))
                 {
@@ -145,7 +144,7 @@ namespace ReportGenerator
                     XmlUtil.EndLog();
                     return;
                 }
-                result = XmlUtil.GenerateReport(prnxFile, outputFormat, outputFile);
+                bool result = XmlUtil.GenerateReport(prnxFile, outputFormat, outputFile);
                 if (!result)
                 {
                     XmlUtil.WriteLog(Resources.MSG_GENERATE_FAIL, new StackFrame(), null);

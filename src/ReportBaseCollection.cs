@@ -14,7 +14,7 @@ namespace ReportGenerator
 
         public object Get(int index)
         {
-            return (List[index] as object); 
+            return List[index];
         }
 
         public void Remove(object value)
@@ -69,7 +69,7 @@ namespace ReportGenerator
 
         public void CopyTo(Exception[] array, int index)
         {
-            ((ICollection)this).CopyTo((Array)array, index); 
+            ((ICollection)this).CopyTo(array, index); 
         }
         #endregion //ICollection Members
 

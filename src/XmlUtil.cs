@@ -132,7 +132,7 @@ namespace ReportGenerator
 
                 // Only one of the report types above can match, because LoadDataFromXml builds
                 // exactly one concrete type.
-                syncRep = (report as SyncReport);
+                syncRep = report as SyncReport;
                 if (syncRep != null)
                 {
                     healthCharts = new SyncHealth();
