@@ -18,7 +18,7 @@ namespace ReportGenerator
         [STAThread]        
         static void Main()
         {
-            string prnxFile = string.Empty;
+            string inputFile = string.Empty;
             string outputFormat = string.Empty;
             string outputFile = string.Empty;
             // Bit 0x1 marks a data file from -file and 0x2 a format from -format; generation runs
@@ -38,12 +38,12 @@ namespace ReportGenerator
                         if (i + 1 < Environment.GetCommandLineArgs().Length)
                         {
                             i++;
-                            prnxFile = Environment.GetCommandLineArgs()[i];
+                            inputFile = Environment.GetCommandLineArgs()[i];
                             // A saved document is previewed at once and the program exits, so
                             // arguments after it are never read.
-                            if (prnxFile.EndsWith("." + Resources.PRNX, StringComparison.CurrentCultureIgnoreCase))
+                            if (inputFile.EndsWith("." + Resources.PRNX, StringComparison.CurrentCultureIgnoreCase))
                             {
-                                if (!File.Exists(prnxFile))
+                                if (!File.Exists(inputFile))
                                 {
                                     XmlUtil.WriteLog(Resources.MSG_FILE_NOT_EXIST, new StackFrame(), null);
                                     XmlUtil.EndLog();
@@ -52,7 +52,7 @@ namespace ReportGenerator
 
                                 //preview
                                 XtraReport report = new XtraReport();                        
-                                report.PrintingSystem.LoadDocument(prnxFile);
+                                report.PrintingSystem.LoadDocument(inputFile);
                                 Application.Run(report.PrintingSystem.PreviewFormEx);
                                 return;
                             }
@@ -123,7 +123,7 @@ namespace ReportGenerator
             if (bitMask == 0x3)
             {
                 // The data file named by -file must still exist at this point.
-                if (!File.Exists(prnxFile))
+                if (!File.Exists(inputFile))
                 {
                     XmlUtil.WriteLog(Resources.MSG_FILE_NOT_EXIST, new StackFrame(), null);
                     XmlUtil.EndLog();
@@ -144,7 +144,7 @@ namespace ReportGenerator
                     XmlUtil.EndLog();
                     return;
                 }
-                bool result = XmlUtil.GenerateReport(prnxFile, outputFormat, outputFile);
+                bool result = XmlUtil.GenerateReport(inputFile, outputFormat, outputFile);
                 if (!result)
                 {
                     XmlUtil.WriteLog(Resources.MSG_GENERATE_FAIL, new StackFrame(), null);
