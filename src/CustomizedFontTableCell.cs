@@ -4,13 +4,13 @@ namespace ReportGenerator
     {
         public CustomizedFontTableCell()
         {
-            BeforePrint += new System.Drawing.Printing.PrintEventHandler(SetLocalizedFont_beforePrint);
+            BeforePrint += new System.Drawing.Printing.PrintEventHandler(SetBackColor_beforePrint);
         }
 
         /// <summary>
         /// Runs besides the base font handler and fills the cell with the configured shape colour.
         /// </summary>
-        void SetLocalizedFont_beforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
+        void SetBackColor_beforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
             this.BackColor = XmlUtil.DefaultShapeColor;
         } 

@@ -66,7 +66,7 @@ namespace ReportGenerator
     
     /// <summary>
     /// Type    :   SyncReport
-    /// Usage   :   This class is used to create SyncReport object which is child class of BaseSite.
+    /// Usage   :   This class is used to create SyncReport object which is child class of BaseReport.
     /// </summary>
     public class SyncReport : BaseReport
     {
